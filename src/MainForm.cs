@@ -2783,6 +2783,7 @@ namespace eCopilotCANLogAnalyzer
             this.numericUpDownStatusItem1,
             this.toolStripStatusLabel3});
             this.statusStrip1.Location = new System.Drawing.Point(0, 450);
+            this.statusStrip1.MinimumSize = new System.Drawing.Size(0, 22);
             this.statusStrip1.Name = "statusStrip1";
             this.statusStrip1.Size = new System.Drawing.Size(1097, 25);
             this.statusStrip1.TabIndex = 17;

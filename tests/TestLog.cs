@@ -1,0 +1,100 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace eCopilotCANLogAnalyzer.Tests
+{
+	/// <summary>
+	/// Writes device logs (22-byte LxCanMsgStruct records) and reaches MainForm's private parts.
+	/// </summary>
+	class TestLog
+	{
+		private readonly List<byte> bytes = new List<byte>();
+
+		public static uint O2MId(uint msgId, uint prio = 3, uint sender = 4)
+		{
+			return 0x80000000 | (prio << 26) | (1u << 25) | (msgId << 5) | sender;
+		}
+
+		public TestLog Frame(uint rawId, byte[] payload, long timeMs, bool sending = false)
+		{
+			var w = new BinaryWriter(new MemoryStream());
+			w.Write((byte)(sending ? 1 : 0));
+			w.Write(rawId);
+			var data = new byte[8];
+			Array.Copy(payload, data, Math.Min(8, payload.Length));
+			w.Write(data);
+			w.Write((byte)payload.Length);
+			w.Write((uint)(timeMs / 1000));
+			w.Write((uint)(timeMs % 1000 * 1000));
+			bytes.AddRange(((MemoryStream)w.BaseStream).ToArray());
+			return this;
+		}
+
+		public TestLog Value(uint msgId, double value, long timeMs, bool sending = false)
+		{
+			return Frame(O2MId(msgId), BitConverter.GetBytes(value), timeMs, sending);
+		}
+
+		public string Save(string path)
+		{
+			File.WriteAllBytes(path, bytes.ToArray());
+			return path;
+		}
+
+		public static object Get(object o, string name)
+		{
+			return o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(o);
+		}
+
+		public static void Set(object o, string name, object value)
+		{
+			o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).SetValue(o, value);
+		}
+
+		public static object Call(object o, string name, params object[] args)
+		{
+			return o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, args);
+		}
+
+		/// <summary>
+		/// Opens a log in a shown MainForm as File > Open log does after its dialog, and waits
+		/// until the background read has finished.
+		/// </summary>
+		public static MainForm Open(string path, MainForm form = null)
+		{
+			if (form == null)
+			{
+				form = new MainForm();
+				form.Show();
+				Application.DoEvents();
+			}
+			Set(form, "originalPath", path);
+			if (Path.GetExtension(path) == ".lxlog")
+				Assert.True((bool)Call(form, "ExtractLxlog"));
+			else
+				Set(form, "logPath", path);
+			Set(form, "timeOffsetMs", 0L);
+			Set(form, "lastMsgTime", 0L);
+			Set(form, "isReady", false);
+			Set(form, "startTime", new DateTime(1970, 1, 1, 0, 0, 0));
+			var box = new ProgressBox();
+			box.Show(form);
+			Set(form, "progressBox", box);
+			((BackgroundWorker)Get(form, "bgWorker")).RunWorkerAsync();
+			while (!(bool)Get(form, "isReady"))
+			{
+				Application.DoEvents();
+				Thread.Sleep(10);
+			}
+			return form;
+		}
+	}
+}
