@@ -76,9 +76,9 @@ namespace eCopilotCANLogAnalyzer.Messages
                     }
                     else if (type != null)
                     {
-                        // Enums are found by name in the CanLog.Messages namespace of this
-                        // assembly. When none is found, the value is shown as an unsigned integer.
-                        enumType = Type.GetType("CanLog.Messages." + type);
+                        // Enums are found by name in the eCopilotCANLogAnalyzer.Messages namespace of
+                        // this assembly. When none is found, the value is shown as an unsigned integer.
+                        enumType = Type.GetType("eCopilotCANLogAnalyzer.Messages." + type);
                         if (enumType != null) outputType = OutputFormatType.Enum;
                     }
                     break;
