@@ -364,9 +364,9 @@ namespace System.Windows.Forms.DataVisualization.Charting
 			SetScale(AxisY2, yMin, yMax);
 		}
 
-		private static void SetScale(Axis axis, double dataMin, double dataMax)
+		private void SetScale(Axis axis, double dataMin, double dataMax)
 		{
-			if (axis.IsStartedFromZero && !double.IsNaN(dataMin))
+			if (axis.IsStartedFromZero && axis != AxisX && !double.IsNaN(dataMin))
 			{
 				dataMin = Math.Min(dataMin, 0);
 				dataMax = Math.Max(dataMax, 0);
@@ -459,6 +459,12 @@ namespace System.Windows.Forms.DataVisualization.Charting
 			scrollBar.Scroll += ScrollBar_Scroll;
 			Controls.Add(scrollBar);
 		}
+
+		/// <summary>
+		/// Kept as a plain value: Mono's FlowLayoutPanel gives Left|Right-anchored controls a zero
+		/// width when no unanchored one is visible, where Windows stretches them to the column.
+		/// </summary>
+		public new AnchorStyles Anchor { get; set; }
 
 		public ChartAreaCollection ChartAreas { get; private set; }
 		public Collection<Legend> Legends { get; private set; }

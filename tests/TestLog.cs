@@ -88,6 +88,8 @@ namespace eCopilotCANLogAnalyzer.Tests
 			var box = new ProgressBox();
 			box.Show(form);
 			Set(form, "progressBox", box);
+			// As under Application.Run, the read's completion comes back on this thread.
+			SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
 			((BackgroundWorker)Get(form, "bgWorker")).RunWorkerAsync();
 			while (!(bool)Get(form, "isReady"))
 			{
