@@ -143,7 +143,7 @@ namespace eCopilotCANLogAnalyzer.Core
                     rKey = GetRegKeyFromCurrentUser("");
                     // The whole list is replaced. Indices stay contiguous because only existing
                     // files are written and counted.
-                    rKey.DeleteSubKeyTree("Recent Files");
+                    rKey.DeleteSubKeyTree("Recent Files", false);
                     rKey.Close();
                     rKey = GetRegKeyFromCurrentUser("Recent Files\\a");
                     int i = 0;
