@@ -345,8 +345,8 @@ namespace eCopilotCANLogAnalyzer
                 
                 chartRPM.Series.Clear();
                 Refresh(chartRPM);
-                // A wheel handler is added every time a log is painted. Each reopened log
-                // therefore adds another subscription to the same chart.
+                // A wheel handler is added every time a log is painted; ShowCharts removes the
+                // previous one first.
                 chartRPM.MouseWheel += new MouseEventHandler(chart_MouseWheel);
                 Series rpmEBOX = null, rpmPRU = null;
                 if (statistics.ContainsKey(1000500))
@@ -1875,6 +1875,7 @@ namespace eCopilotCANLogAnalyzer
                 {
                     Chart chart = (Chart) control;
                     chart.Series.Clear();
+                    chart.MouseWheel -= chart_MouseWheel;
                     chart.ChartAreas[0].AxisX.Minimum = Double.NaN;
                     chart.ChartAreas[0].AxisX.Maximum = Double.NaN;
                     chart.ChartAreas[0].AxisY.Minimum = Double.NaN;

@@ -122,16 +122,19 @@ namespace eCopilotCANLogAnalyzer.Tests
 			var log = new TestLog();
 			for (int t = 0; t <= 60; t++)
 				log.Value(1000500, 2000 + t * 10, t * 1000).Value(1000524, 20 + t, t * 1000);
-			MainForm form = TestLog.Open(log.Save(Path.Combine(dir, "z.log")));
+			string path = log.Save(Path.Combine(dir, "z.log"));
+			MainForm form = TestLog.Open(path);
 			try
 			{
+				// Reopened, the charts still zoom once a wheel step.
+				TestLog.Open(path, form);
 				Chart rpm = Chart(form, "chartRPM"), fuel = Chart(form, "chartFUELF");
 				Axis y = rpm.ChartAreas[0].AxisY;
 				double range = y.ScaleView.ViewMaximum - y.ScaleView.ViewMinimum;
-				TestLog.Call(form, "chart_MouseWheel", rpm, new HandledMouseEventArgs(MouseButtons.None, 0, 300, rpm.Height / 2, 120));
+				TestLog.Call(rpm, "OnMouseWheel", new MouseEventArgs(MouseButtons.None, 0, 300, rpm.Height / 2, 120));
 				Assert.Equal(range / 2, y.ScaleView.ViewMaximum - y.ScaleView.ViewMinimum, 6);
 				Assert.False(fuel.ChartAreas[0].AxisY.ScaleView.IsZoomed);
-				TestLog.Call(form, "chart_MouseWheel", rpm, new HandledMouseEventArgs(MouseButtons.None, 0, 300, rpm.Height / 2, -120));
+				TestLog.Call(rpm, "OnMouseWheel", new MouseEventArgs(MouseButtons.None, 0, 300, rpm.Height / 2, -120));
 				Assert.False(y.ScaleView.IsZoomed);
 
 				foreach (Chart c in new[] { rpm, fuel })
