@@ -348,13 +348,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
 		/// </summary>
 		public void RecalculateAxesScale()
 		{
-			Rescale();
-			if (Chart != null)
-				Chart.ViewChanged();
-		}
-
-		internal void Rescale()
-		{
 			double xMin, xMax, yMin, yMax;
 			DataRange(null, out xMin, out xMax, out yMin, out yMax);
 			SetScale(AxisX, xMin, xMax);
@@ -362,6 +355,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
 			SetScale(AxisY, yMin, yMax);
 			DataRange(AxisType.Secondary, out xMin, out xMax, out yMin, out yMax);
 			SetScale(AxisY2, yMin, yMax);
+			if (Chart != null)
+				Chart.ViewChanged();
 		}
 
 		private void SetScale(Axis axis, double dataMin, double dataMax)
@@ -566,7 +561,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
 			if (ChartAreas.Count == 0)
 				return;
 			ChartArea area = ChartAreas[0];
-			area.Rescale();
 			RectangleF plot = area.PlotRectangle();
 			Axis x = area.AxisX, y = area.AxisY;
 			double xMin = x.ScaleView.ViewMinimum, xMax = x.ScaleView.ViewMaximum;
