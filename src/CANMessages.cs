@@ -501,7 +501,7 @@ namespace eCopilotCANLogAnalyzer
 			string strCSalign1 = "";
 			string strCSalign2 = "";
 			// TIME TYPE PRI MSGID DSTID SNDID PARAMS
-			string str2 = "{0:0.00000}" + delimiter + "O2M" + delimiter + "{1}" + delimiter +
+			string str2 = "{0:0.00000}" + delimiter + "Special" + delimiter + "{1}" + delimiter +
 				"{2}" + delimiter + "{3}" + delimiter + "{4}" + delimiter + "{5}";
 			return string.Format(str2, timestamp / 1000.0, priority, messageID,
 				strCSalign1, strCSalign2, strCSParam);

@@ -1793,6 +1793,7 @@ namespace eCopilotCANLogAnalyzer
                 else if (ext == ".log")
                 {
                     logPath = originalPath;
+                    isTemporaryFile = false;
                 }
                 // The title uses the extracted name for .lxlog files. For other extensions logPath
                 // keeps its previous value.

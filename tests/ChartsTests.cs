@@ -64,7 +64,8 @@ namespace eCopilotCANLogAnalyzer.Tests
 			string lxlog = Path.Combine(dir, "flight.lxlog");
 			using (ZipArchive zip = ZipFile.Open(lxlog, ZipArchiveMode.Create))
 				zip.CreateEntryFromFile(log, "flight.log");
-			File.Delete(log);
+			string other = Path.Combine(dir, "other.log");
+			File.Move(log, other);
 			string work = Path.Combine(dir, "work");
 			Directory.CreateDirectory(work);
 			string cwd = Environment.CurrentDirectory;
@@ -77,6 +78,9 @@ namespace eCopilotCANLogAnalyzer.Tests
 				Assert.True(fuel.Visible);
 				Assert.Equal(new[] { 25.5, 26 }, new[] { fuel.Series[0].Points[0].YValues[0], fuel.Series[0].Points[1].YValues[0] });
 				Assert.Empty(Directory.GetFiles(work));
+				// A .log opened afterwards is the user's own and stays.
+				TestLog.Open(other, form);
+				Assert.True(File.Exists(other));
 			}
 			finally
 			{

@@ -63,6 +63,7 @@ namespace eCopilotCANLogAnalyzer.Tests
 			Assert.Equal("Engine1CrankshaftSpeedA", rpm.GetMessageName());
 			Assert.Equal(new[] { "1.00000", "O2M", "3", "1000500", "", "4", "2450", "" }, rpm.ToLogStringCsv(";").Split(';'));
 			Assert.Equal("1.10000;P2P;7;1;3;5;1234;EBOX;2;17;300;", ident.ToLogStringCsv(";"));
+			Assert.StartsWith("30.00000;Special;0;1058;;;", LogMessage.Parse(30000, 1058, new byte[8]).ToLogStringCsv(";"));
 
 			LogMessage later = O2M(2000, 1000500, 2450), other = O2M(1000, 1000500, 2450, sender: 5);
 			Assert.True(rpm.IsSameType(later));

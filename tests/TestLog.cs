@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.IO;
 using System.Reflection;
 using System.Threading;
@@ -64,8 +63,21 @@ namespace eCopilotCANLogAnalyzer.Tests
 			return o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, args);
 		}
 
+		private static void Type(Control dialog, string path)
+		{
+			foreach (Control c in dialog.Controls)
+			{
+				var box = c as ComboBox;
+				if (box != null && box.DropDownStyle == ComboBoxStyle.DropDown)
+					box.Text = path;
+			}
+			foreach (Control c in dialog.Controls)
+				if (c is Button && c.Text == "Open")
+					((Button)c).PerformClick();
+		}
+
 		/// <summary>
-		/// Opens a log in a shown MainForm as File > Open log does after its dialog, and waits
+		/// Opens a log in a shown MainForm through File > Open log and its dialog, and waits
 		/// until the background read has finished.
 		/// </summary>
 		public static MainForm Open(string path, MainForm form = null)
@@ -76,21 +88,25 @@ namespace eCopilotCANLogAnalyzer.Tests
 				form.Show();
 				Application.DoEvents();
 			}
-			Set(form, "originalPath", path);
-			if (Path.GetExtension(path) == ".lxlog")
-				Assert.True((bool)Call(form, "ExtractLxlog"));
-			else
-				Set(form, "logPath", path);
-			Set(form, "timeOffsetMs", 0L);
-			Set(form, "lastMsgTime", 0L);
-			Set(form, "isReady", false);
-			Set(form, "startTime", new DateTime(1970, 1, 1, 0, 0, 0));
-			var box = new ProgressBox();
-			box.Show(form);
-			Set(form, "progressBox", box);
 			// As under Application.Run, the read's completion comes back on this thread.
 			SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
-			((BackgroundWorker)Get(form, "bgWorker")).RunWorkerAsync();
+			// File > Open log, its dialog answered with the path as a user types it.
+			var timer = new System.Windows.Forms.Timer { Interval = 50 };
+			timer.Tick += delegate
+			{
+				foreach (Form dialog in Application.OpenForms)
+					if (dialog.Modal)
+					{
+						timer.Stop();
+						// The folder first: the dialog checks that the folder it shows exists.
+						Type(dialog, Path.GetDirectoryName(path));
+						Type(dialog, path);
+						return;
+					}
+			};
+			timer.Start();
+			Call(form, "openLogToolStripMenuItem_Click", form, EventArgs.Empty);
+			timer.Dispose();
 			while (!(bool)Get(form, "isReady"))
 			{
 				Application.DoEvents();
