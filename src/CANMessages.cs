@@ -82,6 +82,7 @@ namespace eCopilotCANLogAnalyzer
 
 			// Decoded fragments start at a fixed x, to the right of the eight 32-pixel data cells.
 			fmtData.Draw(g, new Point(831, p.Y), brush);
+			brush.Dispose();
 		}
 
 		public override string ToLogString()
@@ -259,9 +260,8 @@ namespace eCopilotCANLogAnalyzer
 			// draw receiver ID
 			r.X += r.Width;
 			r.Width = 80;
-			g.FillRectangle(
-				new SolidBrush(Color.FromArgb((int)(160 + 2.5 * senderID), 160 + 30 * (senderID % 3), 0xFF)),
-				r);
+			using (var receiverBrush = new SolidBrush(Color.FromArgb((int)(160 + 2.5 * receiverID), 160 + 30 * (receiverID % 3), 0xFF)))
+				g.FillRectangle(receiverBrush, r);
 			g.DrawRectangle(Pens.DarkGray, r);
 			string senderString = Nodes.GetNodeIDDescription(receiverID);
 			g.DrawString(senderString, MessageList.MSG_FONT, Brushes.Black, r.X + CenteredStringX(senderString, MessageList.MSG_FONT, r.Width), text_y);
@@ -289,6 +289,7 @@ namespace eCopilotCANLogAnalyzer
 			}
 
 			fmtData.Draw(g, new Point(831, p.Y), brush);
+			brush.Dispose();
 		}
 
 		public override string ToLogString()
@@ -462,6 +463,7 @@ namespace eCopilotCANLogAnalyzer
 			}
 
 			fmtData.Draw(g, new Point(831, p.Y), brush);
+			brush.Dispose();
 		}
 
 		public override string ToLogString()

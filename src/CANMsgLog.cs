@@ -82,9 +82,8 @@ namespace eCopilotCANLogAnalyzer
 
 		public long GetTimeMs()
 		{
-			// The uint multiply wraps for seconds above about 4.29 million, because the sum is
-			// widened to long only after the multiply.
-			return m_timeval_s * 1000 + (m_timeval_us / 1000);
+			// Widened to long before the multiply, so seconds above about 4.29 million don't wrap.
+			return (long)m_timeval_s * 1000 + (m_timeval_us / 1000);
 		}
 
 		public double GetTimeMsDouble()
@@ -139,8 +138,8 @@ namespace eCopilotCANLogAnalyzer
                         doProcessLogMsgTypes = ARMMsgTypes.Both;
 
             // Create truncates any existing file when writing. Open requires the file to exist
-            // when reading.
-            stream = new FileStream(filepath, write ? FileMode.Create : FileMode.Open);
+            // when reading, and asks for read access only.
+            stream = new FileStream(filepath, write ? FileMode.Create : FileMode.Open, write ? FileAccess.ReadWrite : FileAccess.Read);
 			// The record size depends on the log format. Every read, seek and count assumes whole
 			// records of this size.
 			size = bIsArmLog ? Marshal.SizeOf(typeof(LxCanMsgStruct)) : Marshal.SizeOf(typeof(UcanDotNET.USBcanServer.tCanMsgStruct));

@@ -160,6 +160,14 @@ namespace eCopilotCANLogAnalyzer
             
             progressBox.Close();
             progressBox.Dispose();
+            // A read that failed or was cancelled leaves no charts; isReady stays false.
+            if (e.Error != null || e.Cancelled)
+            {
+                ShowCharts(false);
+                if (e.Error != null)
+                    MessageBox.Show(e.Error.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             isReady = true;
             // Runs only if no time message set the offset. The start time is then read from fixed
             // character positions in the file name: year at 7, three-letter English month at 11,
@@ -214,102 +222,107 @@ namespace eCopilotCANLogAnalyzer
 
             numberOfMessages = reader.GetMsgCount();
 
-            while (true)
+            try
             {
-                if (worker.CancellationPending)
+                while (true)
                 {
-                    e.Cancel = true;
-                    break;
-                }
-                success = reader.Read(ref lxMsg);
-                if (!success)
-                    break;
+                    if (worker.CancellationPending)
+                    {
+                        e.Cancel = true;
+                        break;
+                    }
+                    success = reader.Read(ref lxMsg);
+                    if (!success)
+                        break;
 
-                pieceCounter++;
+                    pieceCounter++;
 
-                var msg = LogMessage.ParseDef(lxMsg.GetMsgId(), lxMsg.m_data);
-                if (msg.prio == 3)
-                {
-                    uint id = msg.msgid;
-                    // Payloads shorter than 4 bytes are dropped for every id except 810, so a
-                    // 1-byte value is only ever accepted for 810.
-                    if (lxMsg.m_dataLen < 4) {
-                        if (id != 810) {
-                           continue;
+                    var msg = LogMessage.ParseDef(lxMsg.GetMsgId(), lxMsg.m_data);
+                    if (msg.prio == 3)
+                    {
+                        uint id = msg.msgid;
+                        // Payloads shorter than 4 bytes are dropped for every id except 810, so a
+                        // 1-byte value is only ever accepted for 810.
+                        if (lxMsg.m_dataLen < 4) {
+                            if (id != 810) {
+                               continue;
+                            }
                         }
-                    }
-                    long timeMsec = lxMsg.GetTimeMs();
-                    // While no time message has been seen, the bus time of every message is kept
-                    // so message 900 can be anchored to it. A timeOffsetMs of zero means "not yet
-                    // known" throughout this class.
-                    if (timeOffsetMs == 0)
-                    {
-                        lastMsgTime = timeMsec;
-                    }
+                        long timeMsec = lxMsg.GetTimeMs();
+                        // While no time message has been seen, the bus time of every message is kept
+                        // so message 900 can be anchored to it. A timeOffsetMs of zero means "not yet
+                        // known" throughout this class.
+                        if (timeOffsetMs == 0)
+                        {
+                            lastMsgTime = timeMsec;
+                        }
 
-                    double value;
-                    // The payload length alone selects the decoding: 1 byte, 4-byte float or
-                    // 8-byte double. Any other length is skipped.
-                    if (lxMsg.m_dataLen == 1) {
-                        value = lxMsg.m_data[0];
-                    }
-                    else if (lxMsg.m_dataLen == 4) {
-                        value = BitConverter.ToSingle(lxMsg.m_data, 0);
-                    }
-                    else if (id == 302 && lxMsg.m_dataLen == 6) {
-                        UInt16 intPart = BitConverter.ToUInt16(lxMsg.m_data, 0);
-                        float fractionPart = (float) BitConverter.ToSingle(lxMsg.m_data, 2) / 1000f;
-                        value = intPart + fractionPart;
-                    }
-                    else if (lxMsg.m_dataLen == 8) {
-                        value = BitConverter.ToDouble(lxMsg.m_data, 0);
-                    }
-                    else {
-                        continue;
-                    }
+                        double value;
+                        // The payload length alone selects the decoding: 1 byte, 4-byte float or
+                        // 8-byte double. Any other length is skipped.
+                        if (lxMsg.m_dataLen == 1) {
+                            value = lxMsg.m_data[0];
+                        }
+                        else if (lxMsg.m_dataLen == 4) {
+                            value = BitConverter.ToSingle(lxMsg.m_data, 0);
+                        }
+                        else if (id == 302 && lxMsg.m_dataLen == 6) {
+                            UInt16 intPart = BitConverter.ToUInt16(lxMsg.m_data, 0);
+                            float fractionPart = (float) BitConverter.ToSingle(lxMsg.m_data, 2) / 1000f;
+                            value = intPart + fractionPart;
+                        }
+                        else if (lxMsg.m_dataLen == 8) {
+                            value = BitConverter.ToDouble(lxMsg.m_data, 0);
+                        }
+                        else {
+                            continue;
+                        }
 
-                    // Messages carrying NODATA are skipped, so the offset comes from the first
-                    // real time value.
-                    if (timeOffsetMs == 0 && id == 900 && value != NODATA)
-                    {
-                        // Turns the OLE-style day count from message 900 into a shift to add to
-                        // bus milliseconds. (value - 25569) * 86400000 gives milliseconds since
-                        // 1970-01-01, and subtracting the bus time of the latest message aligns
-                        // the two clocks. Example: value 25570.5 is 1.5 days, or 129600000 ms;
-                        // with lastMsgTime 5000 the offset is 129595000. startTime is 1970-01-01
-                        // when a log is opened, so startTime.AddMilliseconds(msec + offset) then
-                        // gives wall-clock time.
-                        timeOffsetMs = (long) ((value - UNIX_EPOCH_IN_CDATETIME) * DAY2MSEC - lastMsgTime);
-                        // The time message only sets the clock. It is never stored in statistics.
-                        continue;
-                    }
+                        // Messages carrying NODATA are skipped, so the offset comes from the first
+                        // real time value.
+                        if (timeOffsetMs == 0 && id == 900 && value != NODATA)
+                        {
+                            // Turns the OLE-style day count from message 900 into a shift to add to
+                            // bus milliseconds. (value - 25569) * 86400000 gives milliseconds since
+                            // 1970-01-01, and subtracting the bus time of the latest message aligns
+                            // the two clocks. Example: value 25570.5 is 1.5 days, or 129600000 ms;
+                            // with lastMsgTime 5000 the offset is 129595000. startTime is 1970-01-01
+                            // when a log is opened, so startTime.AddMilliseconds(msec + offset) then
+                            // gives wall-clock time.
+                            timeOffsetMs = (long) ((value - UNIX_EPOCH_IN_CDATETIME) * DAY2MSEC - lastMsgTime);
+                            // The time message only sets the clock. It is never stored in statistics.
+                            continue;
+                        }
 
-                    if (!statistics.ContainsKey(id))
-                    {
-                        statistics.Add(id, new List<TimeValuePair>());
-                    }
-                    statistics[id].Add(new TimeValuePair(timeMsec, value));
+                        if (!statistics.ContainsKey(id))
+                        {
+                            statistics.Add(id, new List<TimeValuePair>());
+                        }
+                        statistics[id].Add(new TimeValuePair(timeMsec, value));
 
-                    // Progress is reported every 100 messages, as a percentage of the count
-                    // reported by the reader, capped at 100.
-                    if (pieceCounter % 100 == 0)
-                    {
-                        worker.ReportProgress((int)Math.Min(100, pieceCounter * 100 / numberOfMessages));
+                        // Progress is reported every 100 messages, as a percentage of the count
+                        // reported by the reader, capped at 100.
+                        if (pieceCounter % 100 == 0)
+                        {
+                            worker.ReportProgress((int)Math.Min(100, pieceCounter * 100L / numberOfMessages));
+                        }
                     }
                 }
             }
-
-            reader.Close();
-            // Only an extracted .lxlog copy is deleted. A .log file the user opened directly is
-            // never removed. Delete errors are ignored.
-            if (isTemporaryFile)
+            finally
             {
-                try
+                reader.Close();
+                // Only an extracted .lxlog copy is deleted, also after a failed read. A .log
+                // file the user opened directly is never removed. Delete errors are ignored.
+                if (isTemporaryFile)
                 {
-                    File.Delete(logPath);
-                }
-                catch
-                {
+                    try
+                    {
+                        File.Delete(logPath);
+                    }
+                    catch
+                    {
+                    }
                 }
             }
         }
@@ -363,7 +376,7 @@ namespace eCopilotCANLogAnalyzer
                             rpmEBOX.Points.AddXY(startTime.AddMilliseconds(statistics[1000500][x].msec + timeOffsetMs).ToOADate(), statistics[1000500][x].value);
 
                             if (!startTimeSet && addSecond) {
-                                SetChartsStartTime(startTime.AddMilliseconds(statistics[1000501][x].msec + timeOffsetMs));
+                                SetChartsStartTime(startTime.AddMilliseconds(statistics[1000500][x].msec + timeOffsetMs));
                             }
                         }
                     }
@@ -389,7 +402,7 @@ namespace eCopilotCANLogAnalyzer
                     rbarlimit.Points.AddXY(startTime.AddMilliseconds(statistics[1000501][statistics[1000501].Count - 1].msec + timeOffsetMs).ToOADate(), 2950);
                 }
                 chartRPM.ChartAreas[0].RecalculateAxesScale();
-                if (rpmEBOX != null && rpmEBOX.Points.Count == 0 && rpmPRU != null && rpmPRU.Points.Count == 0)
+                if ((rpmEBOX == null || rpmEBOX.Points.Count == 0) && (rpmPRU == null || rpmPRU.Points.Count == 0))
                 {
                     chartRPM.Visible = false;
                 }
@@ -1490,6 +1503,7 @@ namespace eCopilotCANLogAnalyzer
             gr.RotateTransform(angle);
             gr.TranslateTransform(-offset.X, -offset.Y);
             gr.DrawImage(image, new PointF(0, 0));
+            gr.Dispose();
 
             return bm;
         }
@@ -1616,7 +1630,7 @@ namespace eCopilotCANLogAnalyzer
             long ms = (long)span.TotalMilliseconds - timeOffsetMs;
             TimeValuePair v2 = null;
             if (statistics.ContainsKey(ID)) {
-                v2 = statistics[ID].First(item => item.msec >= ms);
+                v2 = statistics[ID].FirstOrDefault(item => item.msec >= ms);
             }
             if (v2 != null) {
                 return v2.value;
@@ -1780,6 +1794,13 @@ namespace eCopilotCANLogAnalyzer
             result = dlgOpen.ShowDialog();
             if (result == System.Windows.Forms.DialogResult.OK)
             {
+                // If a read is already running it is only cancelled, before any state it uses is
+                // changed. This selection does not start a new read.
+                if (bgWorker.IsBusy)
+                {
+                    bgWorker.CancelAsync();
+                    return;
+                }
                 originalPath = dlgOpen.FileName;
                 string ext = Path.GetExtension(dlgOpen.FileName);
                 if (ext == ".lxlog")
@@ -1806,20 +1827,11 @@ namespace eCopilotCANLogAnalyzer
                 // Starting at 1970-01-01 makes startTime plus the Unix-based offset from message
                 // 900 a wall-clock time.
                 startTime = new DateTime(1970, 1, 1, 0, 0, 0);
-                // If a read is already running it is only cancelled. This selection does not start
-                // a new read.
-                if (!bgWorker.IsBusy)
-                {
-                    progressBox = new ProgressBox();
-                    progressBox.StartPosition = FormStartPosition.Manual;
-                    progressBox.Location = new Point(Location.X + (this.Width - progressBox.Width) / 2, Location.Y + (this.Height - progressBox.Height) / 2);
-                    progressBox.Show(this);
-                    bgWorker.RunWorkerAsync();
-                }
-                else
-                {
-                    bgWorker.CancelAsync();
-                }
+                progressBox = new ProgressBox();
+                progressBox.StartPosition = FormStartPosition.Manual;
+                progressBox.Location = new Point(Location.X + (this.Width - progressBox.Width) / 2, Location.Y + (this.Height - progressBox.Height) / 2);
+                progressBox.Show(this);
+                bgWorker.RunWorkerAsync();
             }
         }
 
@@ -1835,8 +1847,8 @@ namespace eCopilotCANLogAnalyzer
             logPath = Directory.GetCurrentDirectory() + "\\" + logPath;
             isTemporaryFile = true;
 
-            // ExtractToDirectory fails on an existing file, so any old copy is removed first. Only
-            // IOException is reported as failure.
+            // ExtractToDirectory fails on an existing file, so any old copy is removed first. An
+            // IOException or a file that is no valid archive is reported as failure.
             if (File.Exists(logPath))
             {
                 File.Delete(logPath);
@@ -1845,7 +1857,7 @@ namespace eCopilotCANLogAnalyzer
             {
                 ZipFile.ExtractToDirectory(originalPath, Directory.GetCurrentDirectory());
             }
-            catch (IOException)
+            catch (Exception ex) when (ex is IOException || ex is InvalidDataException)
             {
                 return false;
             }

@@ -172,10 +172,9 @@ namespace eCopilotCANLogAnalyzer
         {
             if (LogOnScreen)
             {
-                // FilterMessages is not called here, so the new string stays out of filteredList
-                // and is not shown until the next filter pass.
                 list.Add(new StringMessage(message));
                 if (!IgnoreMaxMessages && list.Count > MAX_MESSAGES) list.RemoveRange(0, list.Count - (MAX_MESSAGES - NUM_MESSAGES));
+                FilterMessages();
                 RefreshScrollbars();
                 Invalidate();
             }

@@ -81,6 +81,19 @@ namespace eCopilotCANLogAnalyzer.Tests
 				// A .log opened afterwards is the user's own and stays.
 				TestLog.Open(other, form);
 				Assert.True(File.Exists(other));
+
+				// Chosen while a long .lxlog is read, it only cancels that read, whose copy is
+				// still deleted.
+				var big = new TestLog();
+				for (int t = 0; t < 200000; t++)
+					big.Value(1000524, 25, t);
+				string bigLxlog = Path.Combine(dir, "big.lxlog");
+				using (ZipArchive zip = ZipFile.Open(bigLxlog, ZipArchiveMode.Create))
+					zip.CreateEntryFromFile(big.Save(Path.Combine(dir, "big.log")), "big.log");
+				TestLog.Open(bigLxlog, form, wait: false);
+				TestLog.Open(other, form);
+				Assert.Empty(Directory.GetFiles(work));
+				Assert.True(File.Exists(other));
 			}
 			finally
 			{

@@ -206,7 +206,9 @@ namespace eCopilotCANLogAnalyzer.Tests
 		{
 			string path = new TestLog().Value(1, 1, 100, sending: true).Value(1, 1, 200).Value(1, 1, 300, sending: true)
 				.Save(Path.Combine(dir, "device.log"));
-			Assert.Equal(new long[] { 100, 300 }, ReadTimes(path, true, false));
+			// Still open in another reader that shares only reading.
+			using (File.OpenRead(path))
+				Assert.Equal(new long[] { 100, 300 }, ReadTimes(path, true, false));
 			Assert.Equal(new long[] { 200 }, ReadTimes(path, false, true));
 			Assert.Equal(new long[] { 100, 200, 300 }, ReadTimes(path, true, true));
 			Assert.Equal(new long[] { 100, 200, 300 }, ReadTimes(path, false, false));
@@ -220,6 +222,10 @@ namespace eCopilotCANLogAnalyzer.Tests
 			bytes[22 + 13] = 9; // the second record's data length
 			File.WriteAllBytes(path, bytes);
 			Assert.Equal(new long[] { 100 }, ReadTimes(path, true, true));
+
+			// Seconds since 1970, past what milliseconds in 32 bits hold.
+			new TestLog().Value(1, 1, 1709649000123).Save(path);
+			Assert.Equal(new long[] { 1709649000123 }, ReadTimes(path, true, true));
 		}
 
 		[Fact]
@@ -243,12 +249,13 @@ namespace eCopilotCANLogAnalyzer.Tests
 			list.Clear();
 			Assert.Empty(list.GetMessages());
 
+			var strings = new List<LogMessage>();
 			for (int i = 0; i <= 129999; i++)
-				list.LogString("m");
+				strings.Add(new StringMessage("m"));
+			list.Log(strings);
 			Assert.Equal(29999, list.GetMessages().Length);
 			list.IgnoreMaxMessages = true;
-			for (int i = 0; i <= 100000; i++)
-				list.LogString("m");
+			list.Log(strings.GetRange(0, 100001));
 			Assert.Equal(29999 + 100001, list.GetMessages().Length);
 		}
 

@@ -78,9 +78,9 @@ namespace eCopilotCANLogAnalyzer.Tests
 
 		/// <summary>
 		/// Opens a log in a shown MainForm through File > Open log and its dialog, and waits
-		/// until the background read has finished.
+		/// until the background read has finished unless told not to.
 		/// </summary>
-		public static MainForm Open(string path, MainForm form = null)
+		public static MainForm Open(string path, MainForm form = null, bool wait = true)
 		{
 			if (form == null)
 			{
@@ -107,7 +107,7 @@ namespace eCopilotCANLogAnalyzer.Tests
 			timer.Start();
 			Call(form, "openLogToolStripMenuItem_Click", form, EventArgs.Empty);
 			timer.Dispose();
-			while (!(bool)Get(form, "isReady"))
+			while (wait && ((System.ComponentModel.BackgroundWorker)Get(form, "bgWorker")).IsBusy)
 			{
 				Application.DoEvents();
 				Thread.Sleep(10);

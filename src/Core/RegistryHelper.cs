@@ -192,9 +192,13 @@ namespace eCopilotCANLogAnalyzer.Core
             BaseKey.Close();
             BaseKey = Registry.ClassesRoot.CreateSubKey(KeyName);
             BaseKey.SetValue("", FileDescription);
-            BaseKey.CreateSubKey("DefaultIcon").SetValue("", "\"" + OpenWith + "\",0");
+            using (RegistryKey Icon = BaseKey.CreateSubKey("DefaultIcon"))
+                Icon.SetValue("", "\"" + OpenWith + "\",0");
             Shell = BaseKey.CreateSubKey("Shell");
-            Shell.CreateSubKey("Open").CreateSubKey("Command").SetValue("", "\"" + OpenWith + "\" \"%1\"");
+            OpenMethod = Shell.CreateSubKey("Open");
+            using (RegistryKey Command = OpenMethod.CreateSubKey("Command"))
+                Command.SetValue("", "\"" + OpenWith + "\" \"%1\"");
+            OpenMethod.Close();
             Shell.Close();
             BaseKey.Close();
 

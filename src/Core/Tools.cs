@@ -12,9 +12,8 @@ namespace eCopilotCANLogAnalyzer.Core
 			int size = Marshal.SizeOf(dataStruct);
 			byte[] _data = new byte[size];
 			IntPtr _ptr = Marshal.AllocHGlobal(size);
-			// Passing true for fDeleteOld frees old contents at freshly allocated memory. Any
-			// marshalled array content of T is involved.
-			Marshal.StructureToPtr(dataStruct, _ptr, true);
+			// Freshly allocated memory holds no old contents to free, so fDeleteOld is false.
+			Marshal.StructureToPtr(dataStruct, _ptr, false);
 			Marshal.Copy(_ptr, _data, 0, size);
 			Marshal.FreeHGlobal(_ptr);
 			return _data;
