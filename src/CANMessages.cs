@@ -263,8 +263,8 @@ namespace eCopilotCANLogAnalyzer
 			using (var receiverBrush = new SolidBrush(Color.FromArgb((int)(160 + 2.5 * receiverID), 160 + 30 * (receiverID % 3), 0xFF)))
 				g.FillRectangle(receiverBrush, r);
 			g.DrawRectangle(Pens.DarkGray, r);
-			string senderString = Nodes.GetNodeIDDescription(receiverID);
-			g.DrawString(senderString, MessageList.MSG_FONT, Brushes.Black, r.X + CenteredStringX(senderString, MessageList.MSG_FONT, r.Width), text_y);
+			string receiverString = Nodes.GetNodeIDDescription(receiverID);
+			g.DrawString(receiverString, MessageList.MSG_FONT, Brushes.Black, r.X + CenteredStringX(receiverString, MessageList.MSG_FONT, r.Width), text_y);
 
 			// draw sender ID
 			r.X += r.Width;
@@ -272,7 +272,7 @@ namespace eCopilotCANLogAnalyzer
 			var brush = new SolidBrush(Color.FromArgb(0xFF, (int)(160 + 2.5 * senderID), 160 + 30 * (senderID % 3)));
 			g.FillRectangle(brush, r);
 			g.DrawRectangle(Pens.DarkGray, r);
-			senderString = Nodes.GetNodeIDDescription(senderID);
+			string senderString = Nodes.GetNodeIDDescription(senderID);
 			g.DrawString(senderString, MessageList.MSG_FONT, Brushes.Black, r.X + CenteredStringX(senderString, MessageList.MSG_FONT, r.Width), text_y);
 
 			// draw message data

@@ -333,9 +333,9 @@ namespace eCopilotCANLogAnalyzer
         /// </summary>
         private void Refresh(Chart chart)
         {
-            Bitmap imgRPM = new Bitmap(chart.Width, chart.Height);
-            chart.DrawToBitmap(imgRPM, chart.ClientRectangle);
-            imgRPM.Dispose();
+            Bitmap bitmap = new Bitmap(chart.Width, chart.Height);
+            chart.DrawToBitmap(bitmap, chart.ClientRectangle);
+            bitmap.Dispose();
         }
 
         private void SetChartsStartTime(System.DateTime dtStart) {
@@ -469,14 +469,14 @@ namespace eCopilotCANLogAnalyzer
                 chartEGT.Series.Clear();
                 Refresh(chartEGT);
                 chartEGT.MouseWheel += new MouseEventHandler(chart_MouseWheel);
-                int spartArrows = 1;
+                int egtNumber = 1;
                 // EGT ids step by two, so 1000628, 1000630 … 1000638 give EGT1 to EGT6. The
                 // counter advances even when an id is missing, so each label stays tied to its id.
                 for (uint i = 1000628; i < 1000639; i += 2)
                 {
                     if (statistics.ContainsKey(i))
                     {
-                        Series series = chartEGT.Series.Add("EGT"+spartArrows);
+                        Series series = chartEGT.Series.Add("EGT"+egtNumber);
                         series.ChartType = SeriesChartType.FastLine;
                         series.XValueType = ChartValueType.Time;
                         for (int x = 0; x < statistics[i].Count; x++)
@@ -487,7 +487,7 @@ namespace eCopilotCANLogAnalyzer
                             }
                         }
                     }
-                    spartArrows++;
+                    egtNumber++;
                 }
                 chartEGT.ChartAreas[0].RecalculateAxesScale();
                 if (chartEGT.Series.Count == 0 || chartEGT.Series[0].Points.Count == 0)
@@ -942,19 +942,18 @@ namespace eCopilotCANLogAnalyzer
                 return;
             }
             Chart chart = (Chart)sender;
-            string chartName = ((Chart)sender).Name;
 
-            bool horizontalWheel = true;
+            bool verticalZoom = true;
 
             if (ModifierKeys.HasFlag(Keys.Alt)) {
-                horizontalWheel = false;
+                verticalZoom = false;
             }
 
             // Zoom calls that throw, for example outside the plot or below the axis MinSize, are
             // ignored and leave the view unchanged.
             try
             { // vertical zoom
-                if (horizontalWheel) {
+                if (verticalZoom) {
                     if (e.Delta < 0)
                     {
                         chart.ChartAreas[0].AxisY.ScaleView.ZoomReset();
@@ -969,34 +968,34 @@ namespace eCopilotCANLogAnalyzer
                         // 200–400.
                         var k = 4; // divides the zoom ranges (increases zoom magnitude)
 
-                        var invertMin = chart.ChartAreas[0].AxisY.PixelPositionToValue(e.Location.Y) - vRange / k;
+                        var zoomMin = chart.ChartAreas[0].AxisY.PixelPositionToValue(e.Location.Y) - vRange / k;
 
-                        var invertMax = chart.ChartAreas[0].AxisY.PixelPositionToValue(e.Location.Y) + vRange / k;
+                        var zoomMax = chart.ChartAreas[0].AxisY.PixelPositionToValue(e.Location.Y) + vRange / k;
 
-                        chart.ChartAreas[0].AxisY.ScaleView.Zoom(invertMin, invertMax);
+                        chart.ChartAreas[0].AxisY.ScaleView.Zoom(zoomMin, zoomMax);
                     }
                 }
                 else { // alt+mousewheel horizontal zoom
                     foreach (Control control in flowLayoutPanel1.Controls) {
                         if (control.GetType() == typeof(Chart)) {
-                            Chart ziChart = (Chart)control;
-                            if (ziChart.Visible) {
+                            Chart otherChart = (Chart)control;
+                            if (otherChart.Visible) {
                                 
                                 if (e.Delta < 0) {
-                                    ziChart.ChartAreas[0].AxisX.ScaleView.ZoomReset();
+                                    otherChart.ChartAreas[0].AxisX.ScaleView.ZoomReset();
                                 }
                                 if (e.Delta > 0)
                                 {
-                                    double min = ziChart.ChartAreas[0].AxisX.ScaleView.ViewMinimum;
-                                    var max = ziChart.ChartAreas[0].AxisX.ScaleView.ViewMaximum;
+                                    double min = otherChart.ChartAreas[0].AxisX.ScaleView.ViewMinimum;
+                                    var max = otherChart.ChartAreas[0].AxisX.ScaleView.ViewMaximum;
                                     var vRange = max - min;
                                     var k = 4; // divides the zoom ranges (increases zoom magnitude)
 
-                                    var invertMin = ziChart.ChartAreas[0].AxisX.PixelPositionToValue(e.Location.X) - vRange / k;
+                                    var zoomMin = otherChart.ChartAreas[0].AxisX.PixelPositionToValue(e.Location.X) - vRange / k;
 
-                                    var invertMax = ziChart.ChartAreas[0].AxisX.PixelPositionToValue(e.Location.X) + vRange / k;
+                                    var zoomMax = otherChart.ChartAreas[0].AxisX.PixelPositionToValue(e.Location.X) + vRange / k;
 
-                                    ziChart.ChartAreas[0].AxisX.ScaleView.Zoom(invertMin, invertMax);
+                                    otherChart.ChartAreas[0].AxisX.ScaleView.Zoom(zoomMin, zoomMax);
                                 }
                             }
                         }
@@ -1035,10 +1034,10 @@ namespace eCopilotCANLogAnalyzer
         private void SyncSelection(Chart chart) {
             foreach (Control control in flowLayoutPanel1.Controls) {
                 if (control.GetType() == typeof(Chart)) {
-                    Chart ztChart = (Chart)control;
-                    if (ztChart.Visible) {
-                        ztChart.ChartAreas[0].CursorX.SelectionStart = chart.ChartAreas[0].CursorX.SelectionStart;
-                        ztChart.ChartAreas[0].CursorX.SelectionEnd = chart.ChartAreas[0].CursorX.SelectionEnd;
+                    Chart otherChart = (Chart)control;
+                    if (otherChart.Visible) {
+                        otherChart.ChartAreas[0].CursorX.SelectionStart = chart.ChartAreas[0].CursorX.SelectionStart;
+                        otherChart.ChartAreas[0].CursorX.SelectionEnd = chart.ChartAreas[0].CursorX.SelectionEnd;
                     }
                 }
             }
@@ -1102,7 +1101,7 @@ namespace eCopilotCANLogAnalyzer
                     int[] cht = Enumerable.Repeat(NODATA, 6).ToArray();
                     int[] egt = Enumerable.Repeat(NODATA, 6).ToArray();
                     
-                    int rpmI = NODATA, oilTI = NODATA, gearPosition = NODATA, displayN = NODATA;
+                    int rpmI = NODATA, oilTI = NODATA, windDirection = NODATA, displayN = NODATA;
                     
                     float oilPf = NODATA, fuelPf = NODATA, mapf = NODATA, fuelF = NODATA, 
                           lambda = NODATA, afr = NODATA, gForce = NODATA, windSpeed = NODATA, gSpeed = NODATA, 
@@ -1175,9 +1174,8 @@ namespace eCopilotCANLogAnalyzer
                     if (chartWind.Visible)
                     {
                         windSpeed = (float)GetYValue(chartWind.Series[0], xCursor);
-                        // gearPosition holds the wind direction from the second wind series. The
-                        // tooltip shows it as Direction.
-                        gearPosition = (int)GetYValue(chartWind.Series[1], xCursor);
+                        // The direction comes from the second wind series.
+                        windDirection = (int)GetYValue(chartWind.Series[1], xCursor);
                         chartWind.ChartAreas[0].CursorX.Position = xCursor;
                     }
                     if (chartGroundspeed.Visible)
@@ -1201,7 +1199,7 @@ namespace eCopilotCANLogAnalyzer
                         chartElevator.ChartAreas[0].CursorX.Position = xCursor;
                     }
 
-                    valuesForm.SetData(lastDt, rpmI, oilTI, oilPf, fuelPf, mapf, fuelF, lambda, afr, cht, egt, gForce, windSpeed, gearPosition, gSpeed);
+                    valuesForm.SetData(lastDt, rpmI, oilTI, oilPf, fuelPf, mapf, fuelF, lambda, afr, cht, egt, gForce, windSpeed, windDirection, gSpeed);
 
                     // A tooltip is shown only when the pointer is also inside the vertical bounds.
                     // The values panel is updated either way.
@@ -1296,7 +1294,7 @@ namespace eCopilotCANLogAnalyzer
                         {
                             if (chartWind.Visible)
                             {
-                                tooltip.Show("[" + lastDt.ToString("HH:mm:ss.fff") + "] " + Environment.NewLine + "Speed: " + windSpeed.ToString("N1") + " m/s" + Environment.NewLine + "Direction: " + gearPosition + "°", chart, lastMouseLocation.X + 5, lastMouseLocation.Y - 20);
+                                tooltip.Show("[" + lastDt.ToString("HH:mm:ss.fff") + "] " + Environment.NewLine + "Speed: " + windSpeed.ToString("N1") + " m/s" + Environment.NewLine + "Direction: " + windDirection + "°", chart, lastMouseLocation.X + 5, lastMouseLocation.Y - 20);
                             }
                         }
                         else if (chartID == chartGroundspeed.TabIndex)
@@ -1628,12 +1626,12 @@ namespace eCopilotCANLogAnalyzer
         {
             TimeSpan span = time.Subtract(startTime);
             long ms = (long)span.TotalMilliseconds - timeOffsetMs;
-            TimeValuePair v2 = null;
+            TimeValuePair sample = null;
             if (statistics.ContainsKey(ID)) {
-                v2 = statistics[ID].FirstOrDefault(item => item.msec >= ms);
+                sample = statistics[ID].FirstOrDefault(item => item.msec >= ms);
             }
-            if (v2 != null) {
-                return v2.value;
+            if (sample != null) {
+                return sample.value;
             }
             else {
                 return 0;

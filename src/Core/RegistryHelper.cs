@@ -29,13 +29,13 @@ namespace eCopilotCANLogAnalyzer.Core
                 {
                     int pos = name.LastIndexOf("\\");
                     rKey = GetRegKeyFromCurrentUser(name);
-                    object T;
+                    object result;
                     if (pos != -1)
-                        T = rKey.GetValue(name.Substring(pos + 1, name.Length - pos - 1));
+                        result = rKey.GetValue(name.Substring(pos + 1, name.Length - pos - 1));
                     else
-                        T = rKey.GetValue(name);
+                        result = rKey.GetValue(name);
                     rKey.Close();
-                    return T;
+                    return result;
                 }
                 catch (Exception e)
                 {
