@@ -83,16 +83,16 @@ namespace eCopilotCANLogAnalyzer
         private System.Windows.Forms.DataVisualization.Charting.Chart chartGforce;
         private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel1;
         private System.Windows.Forms.StatusStrip statusStrip1;
-        private System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabel1;
+        private System.Windows.Forms.ToolStripStatusLabel statusLabelHints;
         private System.Windows.Forms.DataVisualization.Charting.Chart chartEFISDispNum;
         private System.Windows.Forms.DataVisualization.Charting.Chart chartWind;
         private System.Windows.Forms.DataVisualization.Charting.Chart chartGroundspeed;
-        private System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabel2;
-        private System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabel3;
+        private System.Windows.Forms.ToolStripStatusLabel statusLabelSpring;
+        private System.Windows.Forms.ToolStripStatusLabel statusLabelGoogleEarth;
         private Timer timerGoogleEarth;
-        private OpenFileDialog openFileDialog1;
-        private ToolStripStatusLabel toolStripStatusLabel4;
-        private NumericUpDownStatusItem numericUpDownStatusItem1;
+        private OpenFileDialog dlgGoogleEarth;
+        private ToolStripStatusLabel statusLabelAltOffset;
+        private NumericUpDownStatusItem statusItemAltOffset;
         private Chart chartCurrent;
         private Chart chartElevator;
         private Chart chartAileron;
@@ -102,8 +102,8 @@ namespace eCopilotCANLogAnalyzer
         private ToolStripMenuItem openLogToolStripMenuItem;
         private ToolStripMenuItem aboutToolStripMenuItem;
         private OpenFileDialog dlgOpen;
-        private ToolStripMenuItem aboutToolStripMenuItem1;
-        private ToolStripMenuItem aboutToolStripMenuItem2;
+        private ToolStripMenuItem helpToolStripMenuItem;
+        private ToolStripMenuItem aboutBoxToolStripMenuItem;
 
         [DllImport("User32", EntryPoint = "SetForegroundWindow")]
         private static extern int SetForegroundWindow(IntPtr hwnd);
@@ -131,9 +131,9 @@ namespace eCopilotCANLogAnalyzer
             flowLayoutPanel1.HorizontalScroll.Enabled = false;
             flowLayoutPanel1.AutoScroll = true;
 
-            toolStripStatusLabel4.Visible = false;
-            numericUpDownStatusItem1.SetParent(this);
-            numericUpDownStatusItem1.Visible = false;
+            statusLabelAltOffset.Visible = false;
+            statusItemAltOffset.SetParent(this);
+            statusItemAltOffset.Visible = false;
         }
 
         private void bgWorker_ProgressChanged(object sender, System.ComponentModel.ProgressChangedEventArgs e)
@@ -1378,7 +1378,7 @@ namespace eCopilotCANLogAnalyzer
         /// Stopping the timer before closing Google Earth keeps a pending tick from relaunching it
         /// as if it had crashed.
         /// </summary>
-        private void LogAnalysisForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (valuesForm != null)
             {
@@ -1506,13 +1506,13 @@ namespace eCopilotCANLogAnalyzer
             return bm;
         }
 
-        private void toolStripStatusLabel3_Click(object sender, EventArgs e)
+        private void statusLabelGoogleEarth_Click(object sender, EventArgs e)
         {
             if (timerGoogleEarth.Enabled) {
-                toolStripStatusLabel3.Text = " Google Earth OFF (click to enable)";
-                toolStripStatusLabel3.BackColor = System.Drawing.Color.Empty;
-                numericUpDownStatusItem1.Visible = false;
-                toolStripStatusLabel4.Visible = false;
+                statusLabelGoogleEarth.Text = " Google Earth OFF (click to enable)";
+                statusLabelGoogleEarth.BackColor = System.Drawing.Color.Empty;
+                statusItemAltOffset.Visible = false;
+                statusLabelAltOffset.Visible = false;
                 timerGoogleEarth.Stop();
                 stopwatchKeys.Stop();
                 geLaunching = false;
@@ -1546,10 +1546,10 @@ namespace eCopilotCANLogAnalyzer
                 }
                 else
                 {
-                    DialogResult result = openFileDialog1.ShowDialog();
+                    DialogResult result = dlgGoogleEarth.ShowDialog();
                     if (result == DialogResult.OK)
                     {
-                        googleEarthPath = openFileDialog1.FileName;
+                        googleEarthPath = dlgGoogleEarth.FileName;
                         File.WriteAllText(googleEarthCustomPathFile, googleEarthPath);
                     }
                     else
@@ -1586,10 +1586,10 @@ namespace eCopilotCANLogAnalyzer
                 geTimerTicks++;
                 if (geTimerTicks == 10)
                 {
-                    toolStripStatusLabel3.Text = " Google Earth ON (click to disable)";
-                    toolStripStatusLabel3.BackColor = Color.LawnGreen;
-                    toolStripStatusLabel4.Visible = true;
-                    numericUpDownStatusItem1.Visible = true;
+                    statusLabelGoogleEarth.Text = " Google Earth ON (click to disable)";
+                    statusLabelGoogleEarth.BackColor = Color.LawnGreen;
+                    statusLabelAltOffset.Visible = true;
+                    statusItemAltOffset.Visible = true;
                     stopwatchKeys.Start();
                     timerGoogleEarth.Interval = 1000;
                     geLaunching = false;
@@ -1644,10 +1644,10 @@ namespace eCopilotCANLogAnalyzer
         /// </summary>
         private void LaunchGoogleEarthTimer()
         {
-            toolStripStatusLabel3.Text = "Google Earth launching..";
-            toolStripStatusLabel3.BackColor = Color.DarkOrange;
-            toolStripStatusLabel4.Visible = false;
-            numericUpDownStatusItem1.Visible = false;
+            statusLabelGoogleEarth.Text = "Google Earth launching..";
+            statusLabelGoogleEarth.BackColor = Color.DarkOrange;
+            statusLabelAltOffset.Visible = false;
+            statusItemAltOffset.Visible = false;
             geTimerTicks = 0;
             timerGoogleEarth.Interval = 1000;
             timerGoogleEarth.Start();
@@ -1878,9 +1878,9 @@ namespace eCopilotCANLogAnalyzer
                 // restore it.
                 flowLayoutPanel1.BackgroundImage = null;
             }
-            toolStripStatusLabel1.Visible = show;
-            toolStripStatusLabel2.Visible = show;
-            toolStripStatusLabel3.Visible = show;
+            statusLabelHints.Visible = show;
+            statusLabelSpring.Visible = show;
+            statusLabelGoogleEarth.Visible = show;
             foreach (Control control in flowLayoutPanel1.Controls) {
                 if (control.GetType() == typeof(Chart))
                 {
@@ -1896,7 +1896,7 @@ namespace eCopilotCANLogAnalyzer
             }
         }
 
-        private void aboutToolStripMenuItem2_Click(object sender, EventArgs e)
+        private void aboutBoxToolStripMenuItem_Click(object sender, EventArgs e)
         {
             AboutBox1 b = new AboutBox1();
             b.Show();
@@ -1923,12 +1923,12 @@ namespace eCopilotCANLogAnalyzer
             Series seriesEGT = new Series();
             Title titleEGT = new Title();
             ChartArea chartAreaRPM = new ChartArea();
-            Legend legend1 = new Legend();
+            Legend legendRPM = new Legend();
             Series seriesRPMEBOX = new Series();
-            Title title1 = new Title();
+            Title titleRPM = new Title();
             ChartArea chartAreaOILT = new ChartArea();
             Series seriesOILTEBOX = new Series();
-            Title title3 = new Title();
+            Title titleOILT = new Title();
             ChartArea chartAreaOILP = new ChartArea();
             Series seriesOILPEBOX = new Series();
             Title titleOILP = new Title();
@@ -1941,12 +1941,12 @@ namespace eCopilotCANLogAnalyzer
             ChartArea chartAreaFUELF = new ChartArea();
             Series seriesFUELF = new Series();
             Title titleFUELF = new Title();
-            ChartArea chartArealambda = new ChartArea();
-            Series series1lambda = new Series();
-            Title title2lambda = new Title();
+            ChartArea chartAreaLambda = new ChartArea();
+            Series seriesLambda = new Series();
+            Title titleLambda = new Title();
             ChartArea chartAreaAFR = new ChartArea();
-            Series series2AFR = new Series();
-            Title title2AFR = new Title();
+            Series seriesAFR = new Series();
+            Title titleAFR = new Title();
             ChartArea chartAreaGforce = new ChartArea();
             Series seriesGforce = new Series();
             Title titleGforce = new Title();
@@ -1990,18 +1990,18 @@ namespace eCopilotCANLogAnalyzer
             this.chartAileron = new Chart();
             this.chartElevator = new Chart();
             this.statusStrip1 = new System.Windows.Forms.StatusStrip();
-            this.toolStripStatusLabel1 = new System.Windows.Forms.ToolStripStatusLabel();
-            this.toolStripStatusLabel2 = new System.Windows.Forms.ToolStripStatusLabel();
-            this.toolStripStatusLabel4 = new System.Windows.Forms.ToolStripStatusLabel();
-            this.numericUpDownStatusItem1 = new NumericUpDownStatusItem();
-            this.toolStripStatusLabel3 = new System.Windows.Forms.ToolStripStatusLabel();
+            this.statusLabelHints = new System.Windows.Forms.ToolStripStatusLabel();
+            this.statusLabelSpring = new System.Windows.Forms.ToolStripStatusLabel();
+            this.statusLabelAltOffset = new System.Windows.Forms.ToolStripStatusLabel();
+            this.statusItemAltOffset = new NumericUpDownStatusItem();
+            this.statusLabelGoogleEarth = new System.Windows.Forms.ToolStripStatusLabel();
             this.timerGoogleEarth = new System.Windows.Forms.Timer(this.components);
-            this.openFileDialog1 = new System.Windows.Forms.OpenFileDialog();
+            this.dlgGoogleEarth = new System.Windows.Forms.OpenFileDialog();
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
             this.fileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.openLogToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.aboutToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
-            this.aboutToolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
+            this.helpToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.aboutBoxToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.aboutToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.dlgOpen = new System.Windows.Forms.OpenFileDialog();
             this.bindingSource1 = new System.Windows.Forms.BindingSource(this.components);
@@ -2151,12 +2151,12 @@ namespace eCopilotCANLogAnalyzer
             chartAreaRPM.InnerPlotPosition.X = 6F;
             chartAreaRPM.Name = "ChartArea1";
             this.chartRPM.ChartAreas.Add(chartAreaRPM);
-            legend1.Alignment = System.Drawing.StringAlignment.Center;
-            legend1.DockedToChartArea = "ChartArea1";
-            legend1.Docking = System.Windows.Forms.DataVisualization.Charting.Docking.Bottom;
-            legend1.LegendStyle = System.Windows.Forms.DataVisualization.Charting.LegendStyle.Row;
-            legend1.Name = "Legend1";
-            this.chartRPM.Legends.Add(legend1);
+            legendRPM.Alignment = System.Drawing.StringAlignment.Center;
+            legendRPM.DockedToChartArea = "ChartArea1";
+            legendRPM.Docking = System.Windows.Forms.DataVisualization.Charting.Docking.Bottom;
+            legendRPM.LegendStyle = System.Windows.Forms.DataVisualization.Charting.LegendStyle.Row;
+            legendRPM.Name = "Legend1";
+            this.chartRPM.Legends.Add(legendRPM);
             this.chartRPM.Location = new System.Drawing.Point(3, 28);
             this.chartRPM.Name = "chartRPM";
             seriesRPMEBOX.ChartArea = "ChartArea1";
@@ -2166,10 +2166,10 @@ namespace eCopilotCANLogAnalyzer
             this.chartRPM.Size = new System.Drawing.Size(1068, 186);
             this.chartRPM.TabIndex = 2;
             this.chartRPM.Text = "chart1";
-            title1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
-            title1.Name = "Title1";
-            title1.Text = "RPM";
-            this.chartRPM.Titles.Add(title1);
+            titleRPM.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            titleRPM.Name = "Title1";
+            titleRPM.Text = "RPM";
+            this.chartRPM.Titles.Add(titleRPM);
             this.chartRPM.AxisViewChanged += new System.EventHandler<ViewEventArgs>(this.chart_AxisViewChanged);
             this.chartRPM.KeyDown += new System.Windows.Forms.KeyEventHandler(this.chart_KeyDown);
             this.chartRPM.KeyUp += new System.Windows.Forms.KeyEventHandler(this.chart_KeyUp);
@@ -2205,10 +2205,10 @@ namespace eCopilotCANLogAnalyzer
             this.chartOILT.Size = new System.Drawing.Size(1068, 186);
             this.chartOILT.TabIndex = 3;
             this.chartOILT.Text = "chart1";
-            title3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
-            title3.Name = "Title1";
-            title3.Text = "OIL TEMPERATURE";
-            this.chartOILT.Titles.Add(title3);
+            titleOILT.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            titleOILT.Name = "Title1";
+            titleOILT.Text = "OIL TEMPERATURE";
+            this.chartOILT.Titles.Add(titleOILT);
             this.chartOILT.AxisViewChanged += new System.EventHandler<ViewEventArgs>(this.chart_AxisViewChanged);
             this.chartOILT.KeyDown += new System.Windows.Forms.KeyEventHandler(this.chart_KeyDown);
             this.chartOILT.KeyUp += new System.Windows.Forms.KeyEventHandler(this.chart_KeyUp);
@@ -2378,38 +2378,38 @@ namespace eCopilotCANLogAnalyzer
             // 
             this.chartLambda.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            chartArealambda.AxisX.IntervalType = System.Windows.Forms.DataVisualization.Charting.DateTimeIntervalType.Seconds;
-            chartArealambda.AxisX.LabelStyle.Format = "HH:mm:ss";
-            chartArealambda.AxisX.LabelStyle.IntervalType = System.Windows.Forms.DataVisualization.Charting.DateTimeIntervalType.Seconds;
-            chartArealambda.AxisX.ScaleView.SmallScrollMinSizeType = System.Windows.Forms.DataVisualization.Charting.DateTimeIntervalType.Seconds;
-            chartArealambda.AxisX.ScaleView.SmallScrollSizeType = System.Windows.Forms.DataVisualization.Charting.DateTimeIntervalType.Seconds;
-            chartArealambda.AxisX.ScaleView.Zoomable = false;
-            chartArealambda.AxisY.IsStartedFromZero = false;
-            chartArealambda.AxisY.LabelStyle.Format = "{0.##}";
-            chartArealambda.AxisY.ScaleView.MinSize = 0.1D;
-            chartArealambda.AxisY.ScaleView.SmallScrollMinSize = 0.01D;
-            chartArealambda.AxisY.Title = "oxygen ratio";
-            chartArealambda.CursorX.IntervalType = System.Windows.Forms.DataVisualization.Charting.DateTimeIntervalType.Seconds;
-            chartArealambda.CursorX.IsUserEnabled = true;
-            chartArealambda.CursorY.Interval = 0.01D;
-            chartArealambda.InnerPlotPosition.Auto = false;
-            chartArealambda.InnerPlotPosition.Height = 92F;
-            chartArealambda.InnerPlotPosition.Width = 94F;
-            chartArealambda.InnerPlotPosition.X = 6F;
-            chartArealambda.Name = "ChartArea1";
-            this.chartLambda.ChartAreas.Add(chartArealambda);
+            chartAreaLambda.AxisX.IntervalType = System.Windows.Forms.DataVisualization.Charting.DateTimeIntervalType.Seconds;
+            chartAreaLambda.AxisX.LabelStyle.Format = "HH:mm:ss";
+            chartAreaLambda.AxisX.LabelStyle.IntervalType = System.Windows.Forms.DataVisualization.Charting.DateTimeIntervalType.Seconds;
+            chartAreaLambda.AxisX.ScaleView.SmallScrollMinSizeType = System.Windows.Forms.DataVisualization.Charting.DateTimeIntervalType.Seconds;
+            chartAreaLambda.AxisX.ScaleView.SmallScrollSizeType = System.Windows.Forms.DataVisualization.Charting.DateTimeIntervalType.Seconds;
+            chartAreaLambda.AxisX.ScaleView.Zoomable = false;
+            chartAreaLambda.AxisY.IsStartedFromZero = false;
+            chartAreaLambda.AxisY.LabelStyle.Format = "{0.##}";
+            chartAreaLambda.AxisY.ScaleView.MinSize = 0.1D;
+            chartAreaLambda.AxisY.ScaleView.SmallScrollMinSize = 0.01D;
+            chartAreaLambda.AxisY.Title = "oxygen ratio";
+            chartAreaLambda.CursorX.IntervalType = System.Windows.Forms.DataVisualization.Charting.DateTimeIntervalType.Seconds;
+            chartAreaLambda.CursorX.IsUserEnabled = true;
+            chartAreaLambda.CursorY.Interval = 0.01D;
+            chartAreaLambda.InnerPlotPosition.Auto = false;
+            chartAreaLambda.InnerPlotPosition.Height = 92F;
+            chartAreaLambda.InnerPlotPosition.Width = 94F;
+            chartAreaLambda.InnerPlotPosition.X = 6F;
+            chartAreaLambda.Name = "ChartArea1";
+            this.chartLambda.ChartAreas.Add(chartAreaLambda);
             this.chartLambda.Location = new System.Drawing.Point(3, 1948);
             this.chartLambda.Name = "chartLambda";
-            series1lambda.ChartArea = "ChartArea1";
-            series1lambda.Name = "Series1";
-            this.chartLambda.Series.Add(series1lambda);
+            seriesLambda.ChartArea = "ChartArea1";
+            seriesLambda.Name = "Series1";
+            this.chartLambda.Series.Add(seriesLambda);
             this.chartLambda.Size = new System.Drawing.Size(1068, 186);
             this.chartLambda.TabIndex = 8;
             this.chartLambda.Text = "chart1";
-            title2lambda.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
-            title2lambda.Name = "Title1";
-            title2lambda.Text = "LAMBDA";
-            this.chartLambda.Titles.Add(title2lambda);
+            titleLambda.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            titleLambda.Name = "Title1";
+            titleLambda.Text = "LAMBDA";
+            this.chartLambda.Titles.Add(titleLambda);
             this.chartLambda.AxisViewChanged += new System.EventHandler<ViewEventArgs>(this.chart_AxisViewChanged);
             this.chartLambda.KeyDown += new System.Windows.Forms.KeyEventHandler(this.chart_KeyDown);
             this.chartLambda.KeyUp += new System.Windows.Forms.KeyEventHandler(this.chart_KeyUp);
@@ -2441,16 +2441,16 @@ namespace eCopilotCANLogAnalyzer
             this.chartAFR.ChartAreas.Add(chartAreaAFR);
             this.chartAFR.Location = new System.Drawing.Point(3, 604);
             this.chartAFR.Name = "chartAFR";
-            series2AFR.ChartArea = "ChartArea1";
-            series2AFR.Name = "Series1";
-            this.chartAFR.Series.Add(series2AFR);
+            seriesAFR.ChartArea = "ChartArea1";
+            seriesAFR.Name = "Series1";
+            this.chartAFR.Series.Add(seriesAFR);
             this.chartAFR.Size = new System.Drawing.Size(1068, 186);
             this.chartAFR.TabIndex = 9;
             this.chartAFR.Text = "chart1";
-            title2AFR.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Bold);
-            title2AFR.Name = "Title1";
-            title2AFR.Text = "AIR-FUEL RATIO";
-            this.chartAFR.Titles.Add(title2AFR);
+            titleAFR.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Bold);
+            titleAFR.Name = "Title1";
+            titleAFR.Text = "AIR-FUEL RATIO";
+            this.chartAFR.Titles.Add(titleAFR);
             this.chartAFR.AxisViewChanged += new System.EventHandler<ViewEventArgs>(this.chart_AxisViewChanged);
             this.chartAFR.KeyDown += new System.Windows.Forms.KeyEventHandler(this.chart_KeyDown);
             this.chartAFR.KeyUp += new System.Windows.Forms.KeyEventHandler(this.chart_KeyUp);
@@ -2789,11 +2789,11 @@ namespace eCopilotCANLogAnalyzer
             // 
             this.statusStrip1.ImageScalingSize = new System.Drawing.Size(36, 36);
             this.statusStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.toolStripStatusLabel1,
-            this.toolStripStatusLabel2,
-            this.toolStripStatusLabel4,
-            this.numericUpDownStatusItem1,
-            this.toolStripStatusLabel3});
+            this.statusLabelHints,
+            this.statusLabelSpring,
+            this.statusLabelAltOffset,
+            this.statusItemAltOffset,
+            this.statusLabelGoogleEarth});
             this.statusStrip1.Location = new System.Drawing.Point(0, 450);
             this.statusStrip1.MinimumSize = new System.Drawing.Size(0, 22);
             this.statusStrip1.Name = "statusStrip1";
@@ -2801,55 +2801,55 @@ namespace eCopilotCANLogAnalyzer
             this.statusStrip1.TabIndex = 17;
             this.statusStrip1.Text = "statusStrip1";
             // 
-            // toolStripStatusLabel1
+            // statusLabelHints
             // 
-            this.toolStripStatusLabel1.Name = "toolStripStatusLabel1";
-            this.toolStripStatusLabel1.Size = new System.Drawing.Size(709, 20);
-            this.toolStripStatusLabel1.Text = "Vertical zoom: MouseWheel  |  Synced horizontal zoom: Alt+MouseWheel  |  Synced se" +
+            this.statusLabelHints.Name = "statusLabelHints";
+            this.statusLabelHints.Size = new System.Drawing.Size(709, 20);
+            this.statusLabelHints.Text = "Vertical zoom: MouseWheel  |  Synced horizontal zoom: Alt+MouseWheel  |  Synced se" +
     "lection: Alt+MouseDrag  |  Deselect: Alt+Click  |";
             // 
-            // toolStripStatusLabel2
+            // statusLabelSpring
             // 
-            this.toolStripStatusLabel2.Name = "toolStripStatusLabel2";
-            this.toolStripStatusLabel2.Size = new System.Drawing.Size(27, 20);
-            this.toolStripStatusLabel2.Spring = true;
+            this.statusLabelSpring.Name = "statusLabelSpring";
+            this.statusLabelSpring.Size = new System.Drawing.Size(27, 20);
+            this.statusLabelSpring.Spring = true;
             // 
-            // toolStripStatusLabel4
+            // statusLabelAltOffset
             // 
-            this.toolStripStatusLabel4.Name = "toolStripStatusLabel4";
-            this.toolStripStatusLabel4.Size = new System.Drawing.Size(79, 20);
-            this.toolStripStatusLabel4.Text = "AltOffset (m):";
+            this.statusLabelAltOffset.Name = "statusLabelAltOffset";
+            this.statusLabelAltOffset.Size = new System.Drawing.Size(79, 20);
+            this.statusLabelAltOffset.Text = "AltOffset (m):";
             // 
-            // numericUpDownStatusItem1
+            // statusItemAltOffset
             // 
-            this.numericUpDownStatusItem1.Name = "numericUpDownStatusItem1";
-            this.numericUpDownStatusItem1.Size = new System.Drawing.Size(47, 23);
-            this.numericUpDownStatusItem1.Text = "0";
+            this.statusItemAltOffset.Name = "statusItemAltOffset";
+            this.statusItemAltOffset.Size = new System.Drawing.Size(47, 23);
+            this.statusItemAltOffset.Text = "0";
             // 
-            // toolStripStatusLabel3
+            // statusLabelGoogleEarth
             // 
-            this.toolStripStatusLabel3.Name = "toolStripStatusLabel3";
-            this.toolStripStatusLabel3.Size = new System.Drawing.Size(189, 20);
-            this.toolStripStatusLabel3.Text = " Google Earth OFF (click to enable)";
-            this.toolStripStatusLabel3.Click += new System.EventHandler(this.toolStripStatusLabel3_Click);
+            this.statusLabelGoogleEarth.Name = "statusLabelGoogleEarth";
+            this.statusLabelGoogleEarth.Size = new System.Drawing.Size(189, 20);
+            this.statusLabelGoogleEarth.Text = " Google Earth OFF (click to enable)";
+            this.statusLabelGoogleEarth.Click += new System.EventHandler(this.statusLabelGoogleEarth_Click);
             // 
             // timerGoogleEarth
             // 
             this.timerGoogleEarth.Interval = 300;
             this.timerGoogleEarth.Tick += new System.EventHandler(this.timerGoogleEarth_Tick);
             // 
-            // openFileDialog1
+            // dlgGoogleEarth
             // 
-            this.openFileDialog1.FileName = "googleearth.exe";
-            this.openFileDialog1.Filter = "executable files|*.exe";
-            this.openFileDialog1.Title = "Select googleearth.exe";
+            this.dlgGoogleEarth.FileName = "googleearth.exe";
+            this.dlgGoogleEarth.Filter = "executable files|*.exe";
+            this.dlgGoogleEarth.Title = "Select googleearth.exe";
             // 
             // menuStrip1
             // 
             this.menuStrip1.ImageScalingSize = new System.Drawing.Size(36, 36);
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.fileToolStripMenuItem,
-            this.aboutToolStripMenuItem1});
+            this.helpToolStripMenuItem});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
             this.menuStrip1.Size = new System.Drawing.Size(1097, 24);
@@ -2871,20 +2871,20 @@ namespace eCopilotCANLogAnalyzer
             this.openLogToolStripMenuItem.Text = "Open log";
             this.openLogToolStripMenuItem.Click += new System.EventHandler(this.openLogToolStripMenuItem_Click);
             // 
-            // aboutToolStripMenuItem1
+            // helpToolStripMenuItem
             // 
-            this.aboutToolStripMenuItem1.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.aboutToolStripMenuItem2});
-            this.aboutToolStripMenuItem1.Name = "aboutToolStripMenuItem1";
-            this.aboutToolStripMenuItem1.Size = new System.Drawing.Size(44, 20);
-            this.aboutToolStripMenuItem1.Text = "Help";
+            this.helpToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.aboutBoxToolStripMenuItem});
+            this.helpToolStripMenuItem.Name = "helpToolStripMenuItem";
+            this.helpToolStripMenuItem.Size = new System.Drawing.Size(44, 20);
+            this.helpToolStripMenuItem.Text = "Help";
             // 
-            // aboutToolStripMenuItem2
+            // aboutBoxToolStripMenuItem
             // 
-            this.aboutToolStripMenuItem2.Name = "aboutToolStripMenuItem2";
-            this.aboutToolStripMenuItem2.Size = new System.Drawing.Size(107, 22);
-            this.aboutToolStripMenuItem2.Text = "About";
-            this.aboutToolStripMenuItem2.Click += new System.EventHandler(this.aboutToolStripMenuItem2_Click);
+            this.aboutBoxToolStripMenuItem.Name = "aboutBoxToolStripMenuItem";
+            this.aboutBoxToolStripMenuItem.Size = new System.Drawing.Size(107, 22);
+            this.aboutBoxToolStripMenuItem.Text = "About";
+            this.aboutBoxToolStripMenuItem.Click += new System.EventHandler(this.aboutBoxToolStripMenuItem_Click);
             // 
             // aboutToolStripMenuItem
             // 
@@ -2905,7 +2905,7 @@ namespace eCopilotCANLogAnalyzer
             this.MainMenuStrip = this.menuStrip1;
             this.Name = "MainForm";
             this.Text = "eCopilot CAN log analyzer";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.LogAnalysisForm_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.MainForm_FormClosing);
             this.Load += new System.EventHandler(this.MainForm_Load);
             ((System.ComponentModel.ISupportInitialize)(this.chartCHT)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.chartEGT)).EndInit();

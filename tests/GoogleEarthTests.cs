@@ -66,7 +66,7 @@ namespace eCopilotCANLogAnalyzer.Tests
 				TestLog.Set(form, "googleEarthPath", viewer);
 				TestLog.Set(form, "geTimerTicks", 12);
 				TestLog.Set(form, "geLaunching", true);
-				((NumericUpDownStatusItem)TestLog.Get(form, "numericUpDownStatusItem1")).NumericUpDown.Value = -50;
+				((NumericUpDownStatusItem)TestLog.Get(form, "statusItemAltOffset")).NumericUpDown.Value = -50;
 				TestLog.Call(form, "timerGoogleEarth_Tick", null, null);
 				model = XDocument.Load(kmlPath).Descendants(kml + "Model").Single();
 				Assert.Equal(750, Number(model, "Location", "altitude"));
@@ -94,7 +94,7 @@ namespace eCopilotCANLogAnalyzer.Tests
 			answer.Start();
 			try
 			{
-				TestLog.Call(form, "toolStripStatusLabel3_Click", null, EventArgs.Empty);
+				TestLog.Call(form, "statusLabelGoogleEarth_Click", null, EventArgs.Empty);
 				answer.Stop();
 				Assert.Equal(viewer, TestLog.Get(form, "googleEarthPath"));
 				Assert.True(((System.Windows.Forms.Timer)TestLog.Get(form, "timerGoogleEarth")).Enabled);
@@ -102,7 +102,7 @@ namespace eCopilotCANLogAnalyzer.Tests
 					Thread.Sleep(20);
 				Assert.NotEmpty(Process.GetProcessesByName("googleearth"));
 
-				TestLog.Call(form, "toolStripStatusLabel3_Click", null, EventArgs.Empty);
+				TestLog.Call(form, "statusLabelGoogleEarth_Click", null, EventArgs.Empty);
 				Thread.Sleep(200);
 				Assert.Empty(Process.GetProcessesByName("googleearth"));
 			}
