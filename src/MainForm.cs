@@ -268,7 +268,7 @@ namespace eCopilotCANLogAnalyzer
                         }
                         else if (id == 302 && lxMsg.m_dataLen == 6) {
                             UInt16 intPart = BitConverter.ToUInt16(lxMsg.m_data, 0);
-                            float fractionPart = (float) BitConverter.ToSingle(lxMsg.m_data, 2) / 1000f;
+                            float fractionPart = BitConverter.ToSingle(lxMsg.m_data, 2) / 1000f;
                             value = intPart + fractionPart;
                         }
                         else if (lxMsg.m_dataLen == 8) {
@@ -1496,7 +1496,7 @@ namespace eCopilotCANLogAnalyzer
             bm.SetResolution(image.HorizontalResolution, image.VerticalResolution);
             Graphics gr = Graphics.FromImage(bm);
 
-            PointF offset = new PointF((float)(image.Width / 2), (float)(image.Height / 2));
+            PointF offset = new PointF(image.Width / 2, image.Height / 2);
             gr.TranslateTransform(offset.X, offset.Y);
             gr.RotateTransform(angle);
             gr.TranslateTransform(-offset.X, -offset.Y);
@@ -1788,8 +1788,7 @@ namespace eCopilotCANLogAnalyzer
             dlgOpen.CheckFileExists = true;
             dlgOpen.Filter = "eCopilot CAN log files|*.lxlog;*.log";
             dlgOpen.Title = "Select log file";
-            DialogResult result;
-            result = dlgOpen.ShowDialog();
+            DialogResult result = dlgOpen.ShowDialog();
             if (result == System.Windows.Forms.DialogResult.OK)
             {
                 // If a read is already running it is only cancelled, before any state it uses is
@@ -1835,10 +1834,9 @@ namespace eCopilotCANLogAnalyzer
 
         private bool ExtractLxlog()
         {
-            string filePath = originalPath;
             // The extracted name is the .lxlog name with "lxlog" replaced. A copy suffix is cut by
             // removing 4 characters from the space before "(", so "a (1).lxlog" becomes "a.log".
-            logPath = Path.GetFileName(filePath.Replace("lxlog", "log"));
+            logPath = Path.GetFileName(originalPath.Replace("lxlog", "log"));
             if (logPath.Contains("(")) {
                 logPath = logPath.Remove(logPath.IndexOf("(") - 1, 4);
             }

@@ -822,10 +822,10 @@ namespace eCopilotCANLogAnalyzer.Messages
             {
                 // Integer division truncates, so this rounds down to the hundred, for example 969
                 // / 100 = 9, giving 900.
-                uint offset = ((uint)messageID / 100u) * 100u;
+                uint offset = (messageID / 100u) * 100u;
                 // This cannot underflow, because the smallest accepted identifier is 100, giving
                 // 100 - 100 = 0. Results run from 0 to 800.
-                return (uint)(offset - 100);
+                return offset - 100;
             }
             // Sentinel meaning "not a slot identifier". It cannot clash with a real offset, which
             // is at most 800. Callers compare against the same constant.
