@@ -30,10 +30,10 @@ namespace eCopilotCANLogAnalyzer
 			Rectangle r = new Rectangle(0, p.Y, 40, MessageList.MSG_HEIGHT);
 
 			string stm = timestamp.ToString("#,0");
-			g.DrawString(stm, MessageList.MSG_FONT, Brushes.Gray, p.X + 80 - 5 - g.MeasureString(stm, MessageList.MSG_FONT).Width, text_y);
+			g.DrawString(stm, MessageList.MSG_FONT, Brushes.Gray, p.X + ID_START - 5 - g.MeasureString(stm, MessageList.MSG_FONT).Width, text_y);
 
 			// draw MESSAGE TYPE
-			r.X = p.X + 80 + 5;
+			r.X = p.X + ID_START + 5;
 			r.Width = 55;
 			g.FillRectangle(typeBrush, r);
 			g.DrawRectangle(Pens.DarkGray, r);
@@ -81,7 +81,7 @@ namespace eCopilotCANLogAnalyzer
 			}
 
 			// Decoded fragments start at a fixed x, to the right of the eight 32-pixel data cells.
-			fmtData.Draw(g, new Point(831, p.Y), brush);
+			fmtData.Draw(g, new Point(FORMAT_START + 5, p.Y), brush);
 			brush.Dispose();
 		}
 
@@ -233,10 +233,10 @@ namespace eCopilotCANLogAnalyzer
 			Rectangle r = new Rectangle(0, p.Y, 40, MessageList.MSG_HEIGHT);
 
 			string stm = timestamp.ToString("#,0");
-			g.DrawString(stm, MessageList.MSG_FONT, Brushes.Gray, p.X + 80 - 5 - g.MeasureString(stm, MessageList.MSG_FONT).Width, text_y);
+			g.DrawString(stm, MessageList.MSG_FONT, Brushes.Gray, p.X + ID_START - 5 - g.MeasureString(stm, MessageList.MSG_FONT).Width, text_y);
 
 			// draw MESSAGE TYPE
-			r.X = p.X + 80 + 5;
+			r.X = p.X + ID_START + 5;
 			r.Width = 55;
 			g.FillRectangle(typeBrush, r);
 			g.DrawRectangle(Pens.DarkGray, r);
@@ -288,7 +288,7 @@ namespace eCopilotCANLogAnalyzer
 				r.X += r.Width;
 			}
 
-			fmtData.Draw(g, new Point(831, p.Y), brush);
+			fmtData.Draw(g, new Point(FORMAT_START + 5, p.Y), brush);
 			brush.Dispose();
 		}
 
@@ -422,10 +422,10 @@ namespace eCopilotCANLogAnalyzer
 			Rectangle r = new Rectangle(0, p.Y, 40, MessageList.MSG_HEIGHT);
 
 			string stm = timestamp.ToString("#,0");
-			g.DrawString(stm, MessageList.MSG_FONT, Brushes.Gray, p.X + 80 - 5 - g.MeasureString(stm, MessageList.MSG_FONT).Width, text_y);
+			g.DrawString(stm, MessageList.MSG_FONT, Brushes.Gray, p.X + ID_START - 5 - g.MeasureString(stm, MessageList.MSG_FONT).Width, text_y);
 
 			// draw MESSAGE TYPE
-			r.X = p.X + 80 + 5;
+			r.X = p.X + ID_START + 5;
 			r.Width = 55;
 			g.FillRectangle(typeBrush, r);
 			g.DrawRectangle(Pens.DarkGray, r);
@@ -462,7 +462,7 @@ namespace eCopilotCANLogAnalyzer
 				r.X += r.Width;
 			}
 
-			fmtData.Draw(g, new Point(831, p.Y), brush);
+			fmtData.Draw(g, new Point(FORMAT_START + 5, p.Y), brush);
 			brush.Dispose();
 		}
 

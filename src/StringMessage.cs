@@ -15,7 +15,7 @@ namespace eCopilotCANLogAnalyzer
 
 		public override void Draw(Graphics g, Point p)
 		{
-			g.DrawString(text, MessageList.MSG_FONT, Brushes.DarkGray, p.X + 80 + 5, p.Y + TEXT_Y);
+			g.DrawString(text, MessageList.MSG_FONT, Brushes.DarkGray, p.X + ID_START + 5, p.Y + TEXT_Y);
 		}
 
 		public override string ToLogString()
