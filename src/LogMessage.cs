@@ -140,11 +140,10 @@ namespace eCopilotCANLogAnalyzer
 		//delegated extraction of canId params to Messages.CANMsgDefs.Get 
 		public static Messages.CANMsgDef ParseDef(uint id, byte[] data)
 		{
-			uint msgid; //dummy
-			byte priority, senderID, receiverID; //dummies
-			// Only the type and priority decoded here go on to the definition lookup. The id,
-			// sender and receiver outputs are discarded because CANMsgDefs.Get takes the raw id
-			// data itself.
+			uint msgid;
+			byte priority, senderID, receiverID; // sender and receiver are not used
+			// The type, priority and id decoded here go on to the definition lookup. The sender
+			// and receiver outputs are discarded.
 			return Messages.CANMsgDefs.Get(ParseMessageID(id, out priority, out msgid, out senderID, out receiverID), priority, msgid, ref data);
 		}
 
