@@ -850,14 +850,14 @@ namespace eCopilotCANLogAnalyzer.Messages
                 // The slot check runs before the table lookup. So for identifiers in 100..169 at
                 // priority 7, a match in the switch below wins over any table entry with the same
                 // key.
-                uint slotIdx = CANDataTransfer_GetSlotOffset(id);
+                uint slotOffset = CANDataTransfer_GetSlotOffset(id);
                 // If the identifier is outside every slot range, the code skips to the V1 block
                 // check.
-                if (slotIdx != UInt16.MaxValue)
+                if (slotOffset != UInt16.MaxValue)
                 {
                     // This is the message kind within the slot, always in 100..169 because of how
                     // the offset is derived. For example, 345 becomes 145.
-                    uint msgType = id - slotIdx;
+                    uint msgType = id - slotOffset;
                     switch (msgType)
                     {
                         // P2P part of protocol
