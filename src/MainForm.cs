@@ -10,7 +10,6 @@ using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using eCopilotCANLogAnalyzer.Messages;
-using GMap.NET;
 using Microsoft.Win32;
 using SharpKml.Dom;
 using DataPoint = System.Windows.Forms.DataVisualization.Charting.DataPoint;
@@ -212,7 +211,6 @@ namespace eCopilotCANLogAnalyzer
             LxCanMsgStruct lxMsg = new LxCanMsgStruct();
             long numberOfMessages = 0;
             int pieceCounter = 0;
-            PointLatLng pos = new PointLatLng(0, 0);
             
             statistics.Clear();
 
