@@ -976,24 +976,24 @@ namespace eCopilotCANLogAnalyzer
                 else { // alt+mousewheel horizontal zoom
                     foreach (Control control in flowLayoutPanel1.Controls) {
                         if (control.GetType() == typeof(Chart)) {
-                            Chart otherChart = (Chart)control;
-                            if (otherChart.Visible) {
+                            Chart eachChart = (Chart)control;
+                            if (eachChart.Visible) {
                                 
                                 if (e.Delta < 0) {
-                                    otherChart.ChartAreas[0].AxisX.ScaleView.ZoomReset();
+                                    eachChart.ChartAreas[0].AxisX.ScaleView.ZoomReset();
                                 }
                                 if (e.Delta > 0)
                                 {
-                                    double min = otherChart.ChartAreas[0].AxisX.ScaleView.ViewMinimum;
-                                    var max = otherChart.ChartAreas[0].AxisX.ScaleView.ViewMaximum;
+                                    double min = eachChart.ChartAreas[0].AxisX.ScaleView.ViewMinimum;
+                                    var max = eachChart.ChartAreas[0].AxisX.ScaleView.ViewMaximum;
                                     var vRange = max - min;
                                     var k = 4; // divides the zoom ranges (increases zoom magnitude)
 
-                                    var zoomMin = otherChart.ChartAreas[0].AxisX.PixelPositionToValue(e.Location.X) - vRange / k;
+                                    var zoomMin = eachChart.ChartAreas[0].AxisX.PixelPositionToValue(e.Location.X) - vRange / k;
 
-                                    var zoomMax = otherChart.ChartAreas[0].AxisX.PixelPositionToValue(e.Location.X) + vRange / k;
+                                    var zoomMax = eachChart.ChartAreas[0].AxisX.PixelPositionToValue(e.Location.X) + vRange / k;
 
-                                    otherChart.ChartAreas[0].AxisX.ScaleView.Zoom(zoomMin, zoomMax);
+                                    eachChart.ChartAreas[0].AxisX.ScaleView.Zoom(zoomMin, zoomMax);
                                 }
                             }
                         }
@@ -1032,10 +1032,10 @@ namespace eCopilotCANLogAnalyzer
         private void SyncSelection(Chart chart) {
             foreach (Control control in flowLayoutPanel1.Controls) {
                 if (control.GetType() == typeof(Chart)) {
-                    Chart otherChart = (Chart)control;
-                    if (otherChart.Visible) {
-                        otherChart.ChartAreas[0].CursorX.SelectionStart = chart.ChartAreas[0].CursorX.SelectionStart;
-                        otherChart.ChartAreas[0].CursorX.SelectionEnd = chart.ChartAreas[0].CursorX.SelectionEnd;
+                    Chart eachChart = (Chart)control;
+                    if (eachChart.Visible) {
+                        eachChart.ChartAreas[0].CursorX.SelectionStart = chart.ChartAreas[0].CursorX.SelectionStart;
+                        eachChart.ChartAreas[0].CursorX.SelectionEnd = chart.ChartAreas[0].CursorX.SelectionEnd;
                     }
                 }
             }
